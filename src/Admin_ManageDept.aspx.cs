@@ -1,0 +1,55 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+public partial class Admin_ManageDept : System.Web.UI.Page
+{
+    Department d = new Department();
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        FillData();
+    }
+    #region Fill Datalist
+    public void FillData()
+    {
+        PagedDataSource p = new PagedDataSource();
+        p.AllowPaging = true;
+        p.PageSize = 10;
+        p.DataSource = d.GetDept().DefaultView;
+        DataList1.DataSource = p;
+        DataList1.DataBind();
+    }
+    #endregion
+    #region Datalist Edit Command
+    protected void DataList1_EditCommand(object source, DataListCommandEventArgs e)
+    {
+        DataList1.EditItemIndex = e.Item.ItemIndex;
+        FillData();
+    }
+    #endregion
+    #region Datalist Delete Command
+    protected void DataList1_DeleteCommand(object source, DataListCommandEventArgs e)
+    {
+    }
+    #endregion
+    #region Datalist Cancel Command
+    protected void DataList1_CancelCommand(object source, DataListCommandEventArgs e)
+    {
+        DataList1.EditItemIndex = -1;
+        FillData();
+    }
+    #endregion
+    #region Datalist Update Command
+    protected void DataList1_UpdateCommand(object source, DataListCommandEventArgs e)
+    {
+        Label deptid = (Label)DataList1.FindControl("Label1");
+        Label deptname = (Label)DataList1.FindControl("Label2");
+        DataList1.EditItemIndex = -1;
+        FillData();
+    }
+    #endregion
+}
