@@ -11,7 +11,10 @@ public partial class Admin_ManageDept : System.Web.UI.Page
     Department d = new Department();
     protected void Page_Load(object sender, EventArgs e)
     {
-        FillData();
+        if (!IsPostBack)
+        {
+            FillData();
+        }
     }
     #region Fill Datalist
     public void FillData()
@@ -34,6 +37,8 @@ public partial class Admin_ManageDept : System.Web.UI.Page
     #region Datalist Delete Command
     protected void DataList1_DeleteCommand(object source, DataListCommandEventArgs e)
     {
+        d.DeleteDept(Convert.ToInt32(((Label)e.Item.FindControl("Label1")).Text));
+        FillData();
     }
     #endregion
     #region Datalist Cancel Command
@@ -46,8 +51,9 @@ public partial class Admin_ManageDept : System.Web.UI.Page
     #region Datalist Update Command
     protected void DataList1_UpdateCommand(object source, DataListCommandEventArgs e)
     {
-        Label deptid = (Label)DataList1.FindControl("Label1");
-        Label deptname = (Label)DataList1.FindControl("Label2");
+        Label deptid = (Label)e.Item.FindControl("Label1");
+        TextBox deptname = (TextBox)e.Item.FindControl("TextBox1");
+        d.UpdateDept(Convert.ToInt32(deptid.Text), deptname.Text);
         DataList1.EditItemIndex = -1;
         FillData();
     }
