@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Serves a web root (default src/) on 127.0.0.1:PORT (default 8080) until stopped.
+# Usage: start.sh [web root] [port]
 set -e
 root=$(realpath "${1:-$(dirname "$0")/src}")
 port=${2:-8080}
@@ -16,7 +16,6 @@ http {
   server {
     listen 127.0.0.1:$port;
     root $root;
-    location = / { return 302 /Login.aspx; }
     location / {
       include /etc/nginx/fastcgi_params;
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

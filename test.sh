@@ -9,9 +9,9 @@ trap "kill $!; wait; rm -rf $tmp" EXIT
 url=http://127.0.0.1:8090
 curl="curl -s -b $tmp/jar -c $tmp/jar -L"
 for i in $(seq 300); do $curl -f -o /dev/null $url/Login.aspx && break; sleep 2; done
-pass=0 fail=0
+fail=0
 get() { $curl "$url/$1" -o $tmp/page; }
-# Posts the last page back as a browser does, with these NAME=VALUEs.
+# Posts the page back as a browser does, with these NAME=VALUEs.
 post() {
   local -A f
   local a k
@@ -20,7 +20,7 @@ post() {
   for k in "${!f[@]}"; do a+=(--data-urlencode "$k=${f[$k]}"); done
   $curl "${a[@]}" "$url/$(grep -o 'action="[^"]*' $tmp/page | cut -c9-)" -o $tmp/page
 }
-check() { grep -q "$2" $tmp/page && pass=$((pass + 1)) || { fail=$((fail + 1)); echo "FAIL: $1"; }; }
+check() { grep -q "$2" $tmp/page || { fail=$((fail + 1)); echo "FAIL: $1"; }; }
 
 get Admin_HomePage.aspx
 check "home without login goes to login" 'action="Login.aspx"'
@@ -49,5 +49,7 @@ post '__EVENTTARGET=DataList1$ctl01$ctl00' 'DataList1$ctl01$TextBox1=Public Road
 check "department Edit, then Update" '>Public Roads<'
 post '__EVENTTARGET=DataList1$ctl00$ctl01'
 check "department Delete removes it" 'Label1_0">2<'
-echo "$pass passed, $fail failed"
+get Admin_ManageDept.aspx$(grep -o '?page=1' $tmp/page)
+check "department Next page" 'Label1_0">12<'
+echo "$fail failed"
 [ $fail = 0 ]

@@ -1,8 +1,8 @@
 <%@ Page Language="C#" AutoEventWireup="true" CodeFile="Admin_ManageCitizen.aspx.cs" Inherits="Admin_ManageCitizen" %>
 <form runat="server">
 <asp:GridView ID="GridView1" runat="server" AutoGenerateColumns="False" AllowPaging="True" AutoGenerateEditButton="True"
-    OnRowEditing="GridView1_RowEditing" OnRowCancelingEdit="GridView1_RowCancelingEdit"
-    OnRowUpdating="GridView1_RowUpdating" OnPageIndexChanging="GridView1_PageIndexChanging">
+OnRowEditing="GridView1_RowEditing" OnRowCancelingEdit="GridView1_RowCancelingEdit"
+OnRowUpdating="GridView1_RowUpdating" OnPageIndexChanging="GridView1_PageIndexChanging">
 <Columns>
 <asp:TemplateField HeaderText="ID"><ItemTemplate><asp:Label ID="Label9" runat="server" Text='<%# Eval("CitizenID") %>' /></ItemTemplate></asp:TemplateField>
 <asp:TemplateField HeaderText="First name">

@@ -15,4 +15,5 @@
 <asp:LinkButton runat="server" CommandName="cancel" Text="Cancel" />
 </EditItemTemplate>
 </asp:DataList>
+<asp:HyperLink ID="HyperLink1" runat="server" Text="Next page" />
 </form>

@@ -23,6 +23,8 @@ public partial class Admin_ManageDept : System.Web.UI.Page
         p.AllowPaging = true;
         p.PageSize = 10;
         p.DataSource = d.GetDept().DefaultView;
+        p.CurrentPageIndex = Convert.ToInt32(Request.QueryString["page"]);
+        HyperLink1.NavigateUrl = "?page=" + (p.CurrentPageIndex + 1) % p.PageCount;
         DataList1.DataSource = p;
         DataList1.DataBind();
     }
