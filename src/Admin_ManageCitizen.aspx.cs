@@ -27,13 +27,6 @@ public partial class Admin_ManageCitizen : System.Web.UI.Page
     protected void GridView1_RowEditing(object sender, GridViewEditEventArgs e)
     {
 
-        Label id = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label1"));
-        Label fname = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label2"));
-        Label lname = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label3"));
-        Label gen = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label4"));
-        Label addr = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label5"));
-        Label pin = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label6"));
-        Label city = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label7"));
         Label rgen = (Label)(GridView1.Rows[e.NewEditIndex].FindControl("Label8"));
         GridView1.EditIndex = e.NewEditIndex;
         
@@ -60,17 +53,17 @@ public partial class Admin_ManageCitizen : System.Web.UI.Page
         TextBox addrtxt = (TextBox)(GridView1.Rows[e.RowIndex].FindControl("TextBox5"));
         TextBox pintxt = (TextBox)(GridView1.Rows[e.RowIndex].FindControl("TextBox1"));
         TextBox citytxt = (TextBox)(GridView1.Rows[e.RowIndex].FindControl("TextBox2"));
-        TextBox coantxt = (TextBox)(GridView1.Rows[e.RowIndex].FindControl("TextBox3"));
+        TextBox contacttxt = (TextBox)(GridView1.Rows[e.RowIndex].FindControl("TextBox3"));
         TextBox emailtxt = (TextBox)(GridView1.Rows[e.RowIndex].FindControl("TextBox4"));
-        Label citylbl = (Label)(GridView1.Rows[e.RowIndex].FindControl("Label9"));
-        c.CitizenID = Convert.ToInt32(citylbl.Text);
+        Label idlbl = (Label)(GridView1.Rows[e.RowIndex].FindControl("Label9"));
+        c.CitizenID = Convert.ToInt32(idlbl.Text);
         c.CitizenFname = ftxt.Text;
         c.CitizenLname = ltxt.Text;
         c.Gender = gen.SelectedItem.Text;
         c.Address = addrtxt.Text;
         c.Pincode = Convert.ToInt32(pintxt.Text);
         c.City = citytxt.Text;
-        c.ContactNo = coantxt.Text;
+        c.ContactNo = contacttxt.Text;
         c.Email = emailtxt.Text;
         c.updateCitizendata(c);
         GridView1.EditIndex = -1;
