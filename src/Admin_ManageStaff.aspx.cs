@@ -25,8 +25,7 @@ public partial class Admin_ManageStaff : System.Web.UI.Page
         r.username = TextBox7.Text;
         r.password = TextBox8.Text;
 
-        bool b = r.regEmp(r);
-        if (b == true)
+        if (r.regEmp(r))
         {
             Response.Write("<script>alert('Employee Registered...')</script>");
         }
